@@ -24,6 +24,7 @@ public class scripts_test {
 		enemy_sound zombie = new GameObject("zombie") { tag = "Player" }.AddComponent<enemy_sound>();
 		zombie_sound_trigger trigger = new GameObject("trigger").AddComponent<zombie_sound_trigger>();
 		trigger.OnTriggerEnter(zombie);
+		Assert.Equal(0, zombie.played);
 		zombie.gameObject.tag = "Enemy";
 		trigger.OnTriggerEnter(zombie);
 		Assert.Equal(1, zombie.played);
