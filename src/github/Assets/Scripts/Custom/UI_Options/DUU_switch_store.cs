@@ -3,8 +3,8 @@ using UnityEngine;
 [System.Serializable]
 public class DUU_switch_store : MonoBehaviour
 {    
-	public GameObject back_button_default = null as GameObject;
-	public GameObject back_button_mission = null as GameObject;
+	public GameObject back_button_default = null;
+	public GameObject back_button_mission = null;
 
 	public void Main () {}
 

@@ -3,9 +3,9 @@ using UnityEngine;
 [System.Serializable]
 public class DUU_switch_store_bank : MonoBehaviour
 {    
-	public GameObject back_button_default = null as GameObject;
-	public GameObject back_button_mission = null as GameObject;
-	public GameObject back_button_store = null as GameObject;
+	public GameObject back_button_default = null;
+	public GameObject back_button_mission = null;
+	public GameObject back_button_store = null;
 	
 	public void Main () {}
 
